@@ -1,0 +1,46 @@
+using BepInEx;
+using BepInEx.Configuration;
+using HarmonyLib;
+using UnityEngine;
+
+namespace DRANEVIA.Patches
+{
+    
+    /// <summary>
+    /// Harmony patch on Gun; the prefix can replace getShootRotation for weapons with even spread.
+    /// </summary>
+    [HarmonyPatch(typeof(Gun))]
+    internal class Gun_Patch
+    {
+        [HarmonyPrefix]
+		[HarmonyPatch("getShootRotation")]
+        private static bool EvenSpread(Gun __instance, int bulletID, int numOfProj, float charge, Vector3 ___forceShootDir, ref Quaternion __result)
+		{
+			// Returning true runs the game's own getShootRotation, so weapons without spread or
+			// even spread keep their usual aim.
+			if (__instance.spread == 0f || __instance.evenSpread == 0f)
+			{
+				return true;
+			}
+			Vector3 vector = __instance.shootPosition.forward;
+			if (___forceShootDir != Vector3.zero)
+			{
+				vector = ___forceShootDir;
+			}
+			float num = __instance.multiplySpread * Mathf.Clamp(1f + charge * __instance.chargeSpreadTo, 0f, float.PositiveInfinity);
+			float num2 = Random.Range(-__instance.spread, __instance.spread);
+			num2 /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
+			// Fans bullets evenly from -spread to +spread; e.g. spread 10, three projectiles gives
+			// -10, 0, 10. A single projectile aims at the centre.
+			float num3 = ((numOfProj <= 1) ? 0f : ((float)bulletID * (__instance.spread * 2f / (float)(numOfProj - 1)) - __instance.spread));
+			num3 /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
+			// At an even-spread factor of 1 or more the offset is purely even; at 0 it is purely
+			// random.
+			num2 = num3 + (1f - Mathf.Clamp(__instance.evenSpread * (1f + __instance.chargeEvenSpreadTo * charge), 0f, 1f)) * (num2 - num3);
+			vector += Vector3.Cross(vector, Vector3.forward) * num2 * num;
+			__result = Quaternion.LookRotation(__instance.lockGunToDefault ? __instance.shootPosition.forward : vector);
+			// Returning false skips the original method, so __result is the final rotation.
+			return false;
+        }
+    }
+}
