@@ -3,13 +3,15 @@ using HarmonyLib;
 
 namespace DRANEVIA
 {
-	[BepInPlugin("dranevia", "DRANEVIA", "1.0.0")]
+	[BepInPlugin(Guid, "DRANEVIA", "1.0.0")]
 	public class Plugin : BaseUnityPlugin
 	{
+		public const string Guid = "dranevia";
+
 		// Applies this assembly's [HarmonyPatch] classes once BepInEx wakes the plug-in.
 		private void Awake()
 		{
-			new Harmony("dranevia").PatchAll();
+			new Harmony(Guid).PatchAll();
 		}
 	}
 }
