@@ -22,23 +22,23 @@ namespace DRANEVIA.Patches
 			{
 				return true;
 			}
-			Vector3 vector = __instance.shootPosition.forward;
+			Vector3 direction = __instance.shootPosition.forward;
 			if (___forceShootDir != Vector3.zero)
 			{
-				vector = ___forceShootDir;
+				direction = ___forceShootDir;
 			}
-			float num = __instance.multiplySpread * Mathf.Clamp(1f + charge * __instance.chargeSpreadTo, 0f, float.PositiveInfinity);
-			float num2 = Random.Range(-__instance.spread, __instance.spread);
-			num2 /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
+			float spreadScale = __instance.multiplySpread * Mathf.Clamp(1f + charge * __instance.chargeSpreadTo, 0f, float.PositiveInfinity);
+			float offset = Random.Range(-__instance.spread, __instance.spread);
+			offset /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
 			// Fans bullets evenly from -spread to +spread; e.g. spread 10, three projectiles gives
 			// -10, 0, 10. A single projectile aims at the centre.
-			float num3 = ((numOfProj <= 1) ? 0f : ((float)bulletID * (__instance.spread * 2f / (float)(numOfProj - 1)) - __instance.spread));
-			num3 /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
+			float evenOffset = ((numOfProj <= 1) ? 0f : ((float)bulletID * (__instance.spread * 2f / (float)(numOfProj - 1)) - __instance.spread));
+			evenOffset /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
 			// At an even-spread factor of 1 or more the offset is purely even; at 0 it is purely
 			// random.
-			num2 = num3 + (1f - Mathf.Clamp(__instance.evenSpread * (1f + __instance.chargeEvenSpreadTo * charge), 0f, 1f)) * (num2 - num3);
-			vector += Vector3.Cross(vector, Vector3.forward) * num2 * num;
-			__result = Quaternion.LookRotation(__instance.lockGunToDefault ? __instance.shootPosition.forward : vector);
+			offset = evenOffset + (1f - Mathf.Clamp(__instance.evenSpread * (1f + __instance.chargeEvenSpreadTo * charge), 0f, 1f)) * (offset - evenOffset);
+			direction += Vector3.Cross(direction, Vector3.forward) * offset * spreadScale;
+			__result = Quaternion.LookRotation(__instance.lockGunToDefault ? __instance.shootPosition.forward : direction);
 			// Returning false skips the original method, so __result is the final rotation.
 			return false;
         }
