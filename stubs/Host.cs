@@ -53,10 +53,6 @@ namespace BepInEx
 	}
 }
 
-namespace BepInEx.Configuration
-{
-}
-
 public class Gun
 {
 	public float spread, evenSpread, multiplySpread = 1f, chargeSpreadTo, projectileSpeed, chargeEvenSpreadTo;
