@@ -30,7 +30,7 @@ namespace DRANEVIA.Patches
 			offset /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
 			// Fans bullets evenly from -spread to +spread; e.g. spread 10, three projectiles gives
 			// -10, 0, 10. A single projectile aims at the centre.
-			float evenOffset = ((numOfProj <= 1) ? 0f : (bulletID * (__instance.spread * 2f / (numOfProj - 1)) - __instance.spread));
+			float evenOffset = numOfProj <= 1 ? 0f : bulletID * (__instance.spread * 2f / (numOfProj - 1)) - __instance.spread;
 			evenOffset /= (1f + __instance.projectileSpeed * 0.5f) * 0.5f;
 			// At an even-spread factor of 1 or more the offset is purely even; at 0 it is purely
 			// random.
